@@ -1,11 +1,9 @@
 using Godot;
-using RPG_passion_project_v2;
 using SpacetimeDB;
 using SpacetimeDB.Types;
 using System;
 using System.Collections.Generic;
 using System.Text.Json;
-using GameControls.SpaceTime_DP_Controls.Scripts;
 
 public partial class SpacetimeClient : Node
 {

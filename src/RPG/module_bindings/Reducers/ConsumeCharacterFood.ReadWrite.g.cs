@@ -1,0 +1,28 @@
+using System;
+using SpacetimeDB;
+using SpacetimeDB.BSATN;
+
+namespace SpacetimeDB.Types
+{
+    public abstract partial class Reducer
+    {
+        public sealed partial class ConsumeCharacterFood
+        {
+            public void ReadFields(System.IO.BinaryReader reader)
+            {
+                AccountName = BSATN.AccountNameRW.Read(reader);
+                CharacterName = BSATN.CharacterNameRW.Read(reader);
+                SourceContainerPathJson = BSATN.SourceContainerPathJsonRW.Read(reader);
+                SourceSlotIndex = BSATN.SourceSlotIndexRW.Read(reader);
+            }
+
+            public void WriteFields(System.IO.BinaryWriter writer)
+            {
+                BSATN.AccountNameRW.Write(writer, AccountName);
+                BSATN.CharacterNameRW.Write(writer, CharacterName);
+                BSATN.SourceContainerPathJsonRW.Write(writer, SourceContainerPathJson);
+                BSATN.SourceSlotIndexRW.Write(writer, SourceSlotIndex);
+            }
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using SpacetimeDB;
+using SpacetimeDB.BSATN;
+
+namespace SpacetimeDB.Types
+{
+    public abstract partial class Reducer
+    {
+        public sealed partial class AcceptCharacterQuest
+        {
+            public void ReadFields(System.IO.BinaryReader reader)
+            {
+                AccountName = BSATN.AccountNameRW.Read(reader);
+                CharacterName = BSATN.CharacterNameRW.Read(reader);
+                NpcName = BSATN.NpcNameRW.Read(reader);
+                QuestId = BSATN.QuestIdRW.Read(reader);
+            }
+
+            public void WriteFields(System.IO.BinaryWriter writer)
+            {
+                BSATN.AccountNameRW.Write(writer, AccountName);
+                BSATN.CharacterNameRW.Write(writer, CharacterName);
+                BSATN.NpcNameRW.Write(writer, NpcName);
+                BSATN.QuestIdRW.Write(writer, QuestId);
+            }
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using SpacetimeDB;
+using SpacetimeDB.BSATN;
+
+namespace SpacetimeDB.Types
+{
+    public abstract partial class Reducer
+    {
+        public sealed partial class ValidateSession
+        {
+            public void ReadFields(System.IO.BinaryReader reader)
+            {
+                AccountName = BSATN.AccountNameRW.Read(reader);
+                AccountLookupKey = BSATN.AccountLookupKeyRW.Read(reader);
+            }
+
+            public void WriteFields(System.IO.BinaryWriter writer)
+            {
+                BSATN.AccountNameRW.Write(writer, AccountName);
+                BSATN.AccountLookupKeyRW.Write(writer, AccountLookupKey);
+            }
+        }
+    }
+}
