@@ -112,7 +112,7 @@ public sealed class Database
             if (change.Table.IsEvent)
                 continue;
             var rows = change.Table.Rows;
-            int index = change.Old == null ? -1 : rows.IndexOf(change.Old);
+            int index = rows.FindIndex(row => ReferenceEquals(row, change.Old));
             if (index >= 0 && change.New != null)
             {
                 rows[index] = change.New;
