@@ -16,10 +16,10 @@ public sealed class HostScene
 	/// <summary>Every signal SpacetimeClient emitted: its name and arguments.</summary>
 	public readonly List<(string Name, object[] Args)> Signals = new();
 
-	public HostScene(string serverUri, string databaseName, bool autoConnect = true)
+	public HostScene(string serverUri, string databaseName, bool resumeSavedSession = true)
 	{
 		Tree.Root.AddChild(PlayerManager);
-		Client = new SpacetimeClient { Name = "SpacetimeClient", ServerUri = serverUri, DatabaseName = databaseName, AutoConnect = autoConnect };
+		Client = new SpacetimeClient { Name = "SpacetimeClient", ServerUri = serverUri, DatabaseName = databaseName, allow_saved_session_auto_resume = resumeSavedSession };
 		On(SignalName.Connected, Callable.From(() => Record(SignalName.Connected)));
 		On(SignalName.ConnectionFailed, Callable.From<string>(a => Record(SignalName.ConnectionFailed, a)));
 		On(SignalName.Disconnected, Callable.From<string>(a => Record(SignalName.Disconnected, a)));

@@ -9,7 +9,8 @@ string databaseName = args.Length > 1 ? args[1] : "your-database-name";
 string account = args.Length > 2 ? args[2] : "hero";
 string password = args.Length > 3 ? args[3] : "hero-password";
 
-var host = new HostScene(serverUri, databaseName);
+// The example logs in with the password given, so it does not resume a session saved by an earlier run.
+var host = new HostScene(serverUri, databaseName, resumeSavedSession: false);
 var client = host.Client;
 if (!host.RunUntil(client.IsConnected, 10))
 {
