@@ -45,8 +45,8 @@ public partial class SpacetimeClient : Node
 	private const string TOKEN_DIR_PATH = "user://spacetimedb_sessions";
 	private const string SESSION_LOCK_DIR_PATH = "user://spacetimedb_runtime";
 	private const string ACCOUNT_PATH = "user://spacetimedb_last_account.txt";
-	private const string AUTH_ENDPOINT = "https://auth.spacetimedb.com/oidc/auth";
-	private const string TOKEN_ENDPOINT = "https://auth.spacetimedb.com/oidc/token";
+	[Export] public string AuthEndpoint = "https://auth.spacetimedb.com/oidc/auth";
+	[Export] public string TokenEndpoint = "https://auth.spacetimedb.com/oidc/token";
 	private bool _hasAuthenticatedAccountSession = false;
 
 	private enum PendingAuthAction
@@ -434,7 +434,7 @@ public partial class SpacetimeClient : Node
 		string challenge = GeneratePkceChallenge(_pkceVerifier);
 
 		string authUrl =
-			$"{AUTH_ENDPOINT}?response_type=code" +
+			$"{AuthEndpoint}?response_type=code" +
 			$"&client_id={Uri.EscapeDataString(clientId)}" +
 			$"&redirect_uri={Uri.EscapeDataString(redirectUri)}" +
 			$"&scope={Uri.EscapeDataString(scope)}" +
@@ -495,7 +495,7 @@ public partial class SpacetimeClient : Node
 				{ "code_verifier", _pkceVerifier }
 			});
 
-			using var resp = await http.PostAsync(TOKEN_ENDPOINT, form);
+			using var resp = await http.PostAsync(TokenEndpoint, form);
 			string raw = await resp.Content.ReadAsStringAsync();
 			if (!resp.IsSuccessStatusCode)
 			{
