@@ -52,8 +52,6 @@ namespace SpacetimeDB
         public event RowEventHandler OnDelete;
         public event UpdateEventHandler OnUpdate;
 
-        public int Count => rows.Count;
-
         public IEnumerable<Row> Iter() => rows.Values.Select(entry => entry.Row).ToList();
 
         Action<IEventContext> IRemoteTableHandle.Apply(IEnumerable<byte[]> deletes, IEnumerable<byte[]> inserts)
