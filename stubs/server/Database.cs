@@ -12,7 +12,7 @@ using SpacetimeDB.Types;
 
 namespace SpacetimeStandIn;
 
-public sealed class Table
+internal sealed class Table
 {
     public string Name;
     public Type RowType;
@@ -24,7 +24,7 @@ public sealed class Table
 }
 
 /// <summary>One row change: Old null for an insert, New null for a delete, both for an update.</summary>
-public sealed class Change
+internal sealed class Change
 {
     public readonly Table Table;
     public readonly object Old, New;
@@ -40,7 +40,7 @@ public sealed class Change
     }
 }
 
-public sealed class Transaction
+internal sealed class Transaction
 {
     private readonly Database db;
     public readonly List<Change> Changes = new();
@@ -53,7 +53,7 @@ public sealed class Transaction
     public void Update(string table, object oldRow, object newRow) => Changes.Add(new Change(db.Tables[table], oldRow, newRow));
 }
 
-public sealed class Database
+internal sealed class Database
 {
     public readonly Dictionary<string, Table> Tables = new();
 

@@ -9,7 +9,7 @@ using SpacetimeDB.Types;
 
 namespace SpacetimeStandIn;
 
-public sealed class Module
+internal sealed class Module
 {
     private readonly Database db;
     private ulong nextCombatEventId = 1;

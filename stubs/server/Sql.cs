@@ -9,7 +9,7 @@ using System.Text.RegularExpressions;
 
 namespace SpacetimeStandIn;
 
-public sealed class Query
+internal sealed class Query
 {
     private sealed record Operand(FieldInfo Column, object Literal);
     private sealed record Condition(Operand Left, string Op, Operand Right);
