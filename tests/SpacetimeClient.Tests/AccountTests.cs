@@ -12,6 +12,7 @@ public class AccountTests
 		Assert.Equal(new object[] { true, "Account created. You can log in now." }, host.WaitForSignal("CreateAccountResult", mark));
 		var account = world.Server.Rows<SpacetimeDB.Types.Account>("accounts").Single(a => a.AccountName == "newbie");
 		Assert.Equal("newbie@example.com", account.Email);
+		Assert.Equal("", world.CallsOf<SpacetimeDB.Types.Reducer.CreateAccount>(host).Single().PasswordPlain);
 
 		mark = host.Signals.Count;
 		host.Client.Login("newbie", "s3cret-pass");
@@ -82,6 +83,7 @@ public class AccountTests
 		first.Client.DisconnectFromServer();
 
 		var second = world.NewHost(connect: false);
+		Assert.False(world.NewHost(connect: false).Client.TryResumeSavedSession());
 		Assert.Equal(new object[] { true, "Session resumed." }, second.WaitForSignal("LoginResult", 0));
 		Assert.True(second.Client.HasAuthenticatedAccountSession());
 		Assert.Equal(identity, second.Client.GetConnectionIdentity());

@@ -60,6 +60,8 @@ public class EncodingTests
 			copy.ReadFields(new BinaryReader(stream));
 			Assert.Equal(stream.Length, stream.Position);
 			AssertSameFields(type, original, copy);
+			Assert.True(original.Equals(copy), type.Name);
+			Assert.False((bool)type.GetMethod("op_Inequality").Invoke(null, new object[] { original, copy }), type.Name);
 		}
 	}
 }

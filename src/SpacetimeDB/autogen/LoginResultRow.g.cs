@@ -167,7 +167,7 @@ namespace SpacetimeDB.Types
         
         public static bool operator== (LoginResultRow? this_, LoginResultRow? that)
         {
-            if (this_ == null || that == null)
+            if ((object?)this_ == null || (object?)that == null)
             {
                 return object.Equals(this_, that);
             }
@@ -176,7 +176,7 @@ namespace SpacetimeDB.Types
         
         public static bool operator!= (LoginResultRow? this_, LoginResultRow? that)
         {
-            if (this_ == null || that == null)
+            if ((object?)this_ == null || (object?)that == null)
             {
                 return !object.Equals(this_, that);
             }

@@ -423,7 +423,7 @@ namespace SpacetimeDB.Types
         
         public static bool operator== (NpcDefinition? this_, NpcDefinition? that)
         {
-            if (this_ == null || that == null)
+            if ((object?)this_ == null || (object?)that == null)
             {
                 return object.Equals(this_, that);
             }
@@ -432,7 +432,7 @@ namespace SpacetimeDB.Types
         
         public static bool operator!= (NpcDefinition? this_, NpcDefinition? that)
         {
-            if (this_ == null || that == null)
+            if ((object?)this_ == null || (object?)that == null)
             {
                 return !object.Equals(this_, that);
             }

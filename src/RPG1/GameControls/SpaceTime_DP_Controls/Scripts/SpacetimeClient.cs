@@ -303,6 +303,8 @@ public partial class SpacetimeClient : Node
 			return false;
 		_pendingSessionResumeAccount = account.Trim();
 		ConnectToServer(ServerUri, DatabaseName, token);
+		// ConnectToServer disconnects first, which releases the claim taken above: take it again.
+		_tryClaimLocalAuthAccount(account);
 		return true;
 	}
 
@@ -653,7 +655,7 @@ public partial class SpacetimeClient : Node
 				_conn.Reducers.CreateAccount(
 					_pendingAuthAccount,
 					_pendingAuthEmail,
-					_pendingAuthPassword,
+					"",
 					_pendingAuthPasswordHash,
 					_pendingAuthSalt,
 					_pendingAuthIterations,
