@@ -31,18 +31,11 @@ namespace SpacetimeDB.BSATN
     public abstract record AlgebraicType
     {
         public sealed record Ref(int Id) : AlgebraicType;
-        public sealed record Product(AggregateElement[] Elements) : AlgebraicType
-        {
-            public Product(AlgebraicTypeProduct elements) : this(elements.ToArray()) { }
-        }
+        public sealed record Product(AggregateElement[] Elements) : AlgebraicType;
         public sealed record Builtin(string Name) : AlgebraicType;
     }
 
     public record AggregateElement(string Name, AlgebraicType AlgebraicType);
-
-    public sealed record AlgebraicTypeProductElement(string Name, AlgebraicType AlgebraicType) : AggregateElement(Name, AlgebraicType);
-
-    public sealed class AlgebraicTypeProduct : List<AggregateElement> { }
 
     public readonly struct Bool : IReadWrite<bool>
     {

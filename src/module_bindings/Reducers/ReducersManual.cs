@@ -107,11 +107,11 @@ namespace SpacetimeDB.Types
                 }
 
                 public AlgebraicType.Ref GetAlgebraicType(ITypeRegistrar registrar) =>
-                    registrar.RegisterType<SetPlayerCombatTarget>(_ => new AlgebraicType.Product(new AlgebraicTypeProduct
+                    registrar.RegisterType<SetPlayerCombatTarget>(_ => new AlgebraicType.Product(new AggregateElement[]
                     {
-                        new AlgebraicTypeProductElement("account_name", AccountNameRW.GetAlgebraicType(registrar)),
-                        new AlgebraicTypeProductElement("character_name", CharacterNameRW.GetAlgebraicType(registrar)),
-                        new AlgebraicTypeProductElement("enemy_key", EnemyKeyRW.GetAlgebraicType(registrar)),
+                        new AggregateElement("account_name", AccountNameRW.GetAlgebraicType(registrar)),
+                        new AggregateElement("character_name", CharacterNameRW.GetAlgebraicType(registrar)),
+                        new AggregateElement("enemy_key", EnemyKeyRW.GetAlgebraicType(registrar)),
                     }));
 
                 AlgebraicType IReadWrite<SetPlayerCombatTarget>.GetAlgebraicType(ITypeRegistrar registrar) =>
@@ -319,12 +319,12 @@ namespace SpacetimeDB.Types
                 }
 
                 public AlgebraicType.Ref GetAlgebraicType(ITypeRegistrar registrar) =>
-                    registrar.RegisterType<SendLocalChat>(_ => new AlgebraicType.Product(new AlgebraicTypeProduct
+                    registrar.RegisterType<SendLocalChat>(_ => new AlgebraicType.Product(new AggregateElement[]
                     {
-                        new AlgebraicTypeProductElement("account_name", AccountNameRW.GetAlgebraicType(registrar)),
-                        new AlgebraicTypeProductElement("character_name", CharacterNameRW.GetAlgebraicType(registrar)),
-                        new AlgebraicTypeProductElement("message", MessageRW.GetAlgebraicType(registrar)),
-                        new AlgebraicTypeProductElement("range_px", RangePxRW.GetAlgebraicType(registrar)),
+                        new AggregateElement("account_name", AccountNameRW.GetAlgebraicType(registrar)),
+                        new AggregateElement("character_name", CharacterNameRW.GetAlgebraicType(registrar)),
+                        new AggregateElement("message", MessageRW.GetAlgebraicType(registrar)),
+                        new AggregateElement("range_px", RangePxRW.GetAlgebraicType(registrar)),
                     }));
 
                 AlgebraicType IReadWrite<SendLocalChat>.GetAlgebraicType(ITypeRegistrar registrar) =>
@@ -337,7 +337,7 @@ namespace SpacetimeDB.Types
             public readonly partial struct BSATN : SpacetimeDB.BSATN.IReadWrite<SaveCharacterState>
             {
                 public AlgebraicType.Ref GetAlgebraicType(ITypeRegistrar registrar) =>
-                    registrar.RegisterType<SaveCharacterState>(_ => new AlgebraicType.Product(new AlgebraicTypeProduct
+                    registrar.RegisterType<SaveCharacterState>(_ => new AlgebraicType.Product(new AggregateElement[]
                     {
                     }));
 
@@ -446,11 +446,11 @@ namespace SpacetimeDB.Types
                 }
 
                 public AlgebraicType.Ref GetAlgebraicType(ITypeRegistrar registrar) =>
-                    registrar.RegisterType<SetCharacterRespawnPoint>(_ => new AlgebraicType.Product(new AlgebraicTypeProduct
+                    registrar.RegisterType<SetCharacterRespawnPoint>(_ => new AlgebraicType.Product(new AggregateElement[]
                     {
-                        new AlgebraicTypeProductElement("account_name", AccountNameRW.GetAlgebraicType(registrar)),
-                        new AlgebraicTypeProductElement("character_name", CharacterNameRW.GetAlgebraicType(registrar)),
-                        new AlgebraicTypeProductElement("respawn_point_id", RespawnPointIdRW.GetAlgebraicType(registrar)),
+                        new AggregateElement("account_name", AccountNameRW.GetAlgebraicType(registrar)),
+                        new AggregateElement("character_name", CharacterNameRW.GetAlgebraicType(registrar)),
+                        new AggregateElement("respawn_point_id", RespawnPointIdRW.GetAlgebraicType(registrar)),
                     }));
 
                 AlgebraicType IReadWrite<SetCharacterRespawnPoint>.GetAlgebraicType(ITypeRegistrar registrar) =>
@@ -606,18 +606,18 @@ namespace SpacetimeDB.Types
                 }
 
                 public AlgebraicType.Ref GetAlgebraicType(ITypeRegistrar registrar) =>
-                    registrar.RegisterType<SetOnlinePresenceCombatVfxPreferences>(_ => new AlgebraicType.Product(new AlgebraicTypeProduct
+                    registrar.RegisterType<SetOnlinePresenceCombatVfxPreferences>(_ => new AlgebraicType.Product(new AggregateElement[]
                     {
-                        new AlgebraicTypeProductElement("account_name", AccountNameRW.GetAlgebraicType(registrar)),
-                        new AlgebraicTypeProductElement("character_name", CharacterNameRW.GetAlgebraicType(registrar)),
-                        new AlgebraicTypeProductElement("self_combat_effects_enabled", SelfCombatEffectsEnabledRW.GetAlgebraicType(registrar)),
-                        new AlgebraicTypeProductElement("self_damage_numbers_enabled", SelfDamageNumbersEnabledRW.GetAlgebraicType(registrar)),
-                        new AlgebraicTypeProductElement("remote_combat_effects_enabled", RemoteCombatEffectsEnabledRW.GetAlgebraicType(registrar)),
-                        new AlgebraicTypeProductElement("remote_damage_numbers_enabled", RemoteDamageNumbersEnabledRW.GetAlgebraicType(registrar)),
-                        new AlgebraicTypeProductElement("self_footsteps_enabled", SelfFootstepsEnabledRW.GetAlgebraicType(registrar)),
-                        new AlgebraicTypeProductElement("remote_footsteps_enabled", RemoteFootstepsEnabledRW.GetAlgebraicType(registrar)),
-                        new AlgebraicTypeProductElement("self_attack_enabled", SelfAttackEnabledRW.GetAlgebraicType(registrar)),
-                        new AlgebraicTypeProductElement("remote_attack_enabled", RemoteAttackEnabledRW.GetAlgebraicType(registrar)),
+                        new AggregateElement("account_name", AccountNameRW.GetAlgebraicType(registrar)),
+                        new AggregateElement("character_name", CharacterNameRW.GetAlgebraicType(registrar)),
+                        new AggregateElement("self_combat_effects_enabled", SelfCombatEffectsEnabledRW.GetAlgebraicType(registrar)),
+                        new AggregateElement("self_damage_numbers_enabled", SelfDamageNumbersEnabledRW.GetAlgebraicType(registrar)),
+                        new AggregateElement("remote_combat_effects_enabled", RemoteCombatEffectsEnabledRW.GetAlgebraicType(registrar)),
+                        new AggregateElement("remote_damage_numbers_enabled", RemoteDamageNumbersEnabledRW.GetAlgebraicType(registrar)),
+                        new AggregateElement("self_footsteps_enabled", SelfFootstepsEnabledRW.GetAlgebraicType(registrar)),
+                        new AggregateElement("remote_footsteps_enabled", RemoteFootstepsEnabledRW.GetAlgebraicType(registrar)),
+                        new AggregateElement("self_attack_enabled", SelfAttackEnabledRW.GetAlgebraicType(registrar)),
+                        new AggregateElement("remote_attack_enabled", RemoteAttackEnabledRW.GetAlgebraicType(registrar)),
                     }));
 
                 AlgebraicType IReadWrite<SetOnlinePresenceCombatVfxPreferences>.GetAlgebraicType(ITypeRegistrar registrar) =>
