@@ -255,7 +255,7 @@ public partial class SpacetimeClient : Node
             );
 
             _pumpConnectionTraffic(
-                6.0,
+                CONNECTION_PUMP_AFTER_CHARACTER_SAVE_BUDGET_MS,
                 CONNECTION_PUMP_AFTER_CHARACTER_SAVE_MAX_TICKS
             );
             return true;
@@ -311,7 +311,7 @@ public partial class SpacetimeClient : Node
         for (int i = 0; i < 3; i++)
         {
             _pumpConnectionTraffic(
-                6.0,
+                CONNECTION_PUMP_AFTER_CHARACTER_SAVE_BUDGET_MS,
                 CONNECTION_PUMP_AFTER_CHARACTER_SAVE_MAX_TICKS
             );
         }
@@ -806,7 +806,7 @@ public partial class SpacetimeClient : Node
                 velY
             );
             _pumpConnectionTraffic(
-                4.0,
+                CONNECTION_PUMP_AFTER_PRESENCE_SEND_BUDGET_MS,
                 CONNECTION_PUMP_AFTER_PRESENCE_SEND_MAX_TICKS
             );
             return true;

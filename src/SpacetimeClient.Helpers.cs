@@ -229,14 +229,14 @@ public partial class SpacetimeClient : Node
 				continue;
 			var entry = new Dictionary
 			{
-				{ "character_id", (ulong)character.CharacterId },
+				{ "character_id", character.CharacterId },
 				{ "account_name", rowAccount },
 				{ "name", cleanName },
 				{ "class_id", (int)character.ClassId },
 				{ "class_name", ClassNameFromId((int)character.ClassId) },
 				{ "body_type_id", (int)character.BodyTypeId },
 				{ "level", (int)character.Level },
-				{ "created_at_unix", (ulong)character.CreatedAtUnix }
+				{ "created_at_unix", character.CreatedAtUnix }
 			};
 			result.Add(entry);
 		}
@@ -308,7 +308,7 @@ public partial class SpacetimeClient : Node
 
 	private static string GeneratePkceVerifier()
 	{
-		return GenerateRandomUrlSafe(CONNECTION_PUMP_PHYSICS_MAX_TICKS);
+		return GenerateRandomUrlSafe(48);
 	}
 
 	private static string GeneratePkceChallenge(string verifier)
@@ -326,8 +326,7 @@ public partial class SpacetimeClient : Node
 
 	private static string Base64UrlEncode(byte[] bytes)
 	{
-		string s = Convert.ToBase64String(bytes);
-		return s.TrimEnd('=').Replace('+', '-').Replace('/', '_');
+		return Convert.ToBase64String(bytes).TrimEnd('=').Replace('+', '-').Replace('/', '_');
 	}
 
 	private static System.Collections.Generic.Dictionary<string, string> ParseQuery(string query)
