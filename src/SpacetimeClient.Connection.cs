@@ -8,7 +8,6 @@ using System.Net.Http;
 using System.Security.Cryptography;
 using SpacetimeDB;
 using SpacetimeDB.Types;
-using Int32 = System.Int32;
 
 public partial class SpacetimeClient : Node
 {

@@ -219,16 +219,16 @@ public partial class SpacetimeClient : Node
 		var previousLastAttackMs = previousRow?.LastPlayerAttackUnixMs ?? 0L;
 		if (previousRow != null && currentLastAttackMs > previousLastAttackMs)
 		{
-			var resolvedReducerTarget = currentEngagedEnemyKey;
-			if (string.IsNullOrEmpty(resolvedReducerTarget))
+			var attackedEnemyKey = currentEngagedEnemyKey;
+			if (string.IsNullOrEmpty(attackedEnemyKey))
 			{
-				resolvedReducerTarget = previousEngagedEnemyKey;
+				attackedEnemyKey = previousEngagedEnemyKey;
 			}
 			EmitSignal(
 				SignalName.PlayerCombatAttackResult,
 				accountName,
 				characterName,
-				resolvedReducerTarget,
+				attackedEnemyKey,
 				true,
 				""
 			);
@@ -259,8 +259,7 @@ public partial class SpacetimeClient : Node
 
 	private void _traceCombatServerEngageSnapshot(string accountName, string characterName, string stage)
 	{
-		var engagedEnemyKey = GetServerEngagedEnemyKeyForCharacter(accountName, characterName);
-		TraceCombat(stage, "server_engaged=" + engagedEnemyKey);
+		TraceCombat(stage, "server_engaged=" + GetServerEngagedEnemyKeyForCharacter(accountName, characterName));
 	}
 
 

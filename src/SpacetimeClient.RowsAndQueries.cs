@@ -9,7 +9,6 @@ using System.IO.Compression;
 using System.Net.Http;
 using System.Security.Cryptography;
 using System.Text.Json;
-using BinaryWriter = System.IO.BinaryWriter;
 
 public partial class SpacetimeClient
 {
@@ -359,7 +358,7 @@ public partial class SpacetimeClient
     {
         if (!Godot.FileAccess.FileExists(AOI_CHUNK_INDEX_PATH))
         {
-            return 64;
+            return AOI_DEFAULT_REGION_SIZE_TILES;
         }
 
         using Godot.FileAccess file = Godot.FileAccess.Open(
@@ -368,13 +367,13 @@ public partial class SpacetimeClient
         );
         if (file == null)
         {
-            return 64;
+            return AOI_DEFAULT_REGION_SIZE_TILES;
         }
 
         string text = file.GetAsText();
         if (string.IsNullOrWhiteSpace(text))
         {
-            return 64;
+            return AOI_DEFAULT_REGION_SIZE_TILES;
         }
 
         try
@@ -392,7 +391,7 @@ public partial class SpacetimeClient
             // Fall through to safe default.
         }
 
-        return 64;
+        return AOI_DEFAULT_REGION_SIZE_TILES;
     }
 
     private string _computeAoiCellKey(int floor, float posX, float posY)
@@ -442,26 +441,26 @@ public partial class SpacetimeClient
         string minYs = _formatSqlFloat(minY);
         string maxYs = _formatSqlFloat(maxY);
 
-        int tileMinX = (int)Math.Floor(minX);
-        int tileMaxX = (int)Math.Ceiling(maxX);
-        int tileMinY = (int)Math.Floor(minY);
-        int tileMaxY = (int)Math.Ceiling(maxY);
+        int intMinX = (int)Math.Floor(minX);
+        int intMaxX = (int)Math.Ceiling(maxX);
+        int intMinY = (int)Math.Floor(minY);
+        int intMaxY = (int)Math.Ceiling(maxY);
 
-        int tileXMin = (int)Math.Floor(minX / 32d);
-        int tileXMax = (int)Math.Ceiling(maxX / 32d);
-        int tileYMin = (int)Math.Floor(minY / 32d);
-        int tileYMax = (int)Math.Ceiling(maxY / 32d);
+        int tileXMin = (int)Math.Floor(minX / AOI_TILE_SIZE_PX);
+        int tileXMax = (int)Math.Ceiling(maxX / AOI_TILE_SIZE_PX);
+        int tileYMin = (int)Math.Floor(minY / AOI_TILE_SIZE_PX);
+        int tileYMax = (int)Math.Ceiling(maxY / AOI_TILE_SIZE_PX);
 
         string posAoi = $"pos_x >= {minXs} AND pos_x <= {maxXs} AND pos_y >= {minYs} AND pos_y <= {maxYs}";
-        string tileAoiFloat = $"pos_x >= {tileMinX} AND pos_x <= {tileMaxX} AND pos_y >= {tileMinY} AND pos_y <= {tileMaxY}";
+        string posAoiInt = $"pos_x >= {intMinX} AND pos_x <= {intMaxX} AND pos_y >= {intMinY} AND pos_y <= {intMaxY}";
         string tileAoi = $"tile_x >= {tileXMin} AND tile_x <= {tileXMax} AND tile_y >= {tileYMin} AND tile_y <= {tileYMax}";
 
         foreach (string floorClause in _buildFloorSubscriptionClauses(floor))
         {
             queries.Add($"SELECT * FROM enemy_instances WHERE {floorClause} AND {posAoi}");
             queries.Add($"SELECT * FROM online_players WHERE {floorClause} AND {posAoi}");
-            queries.Add($"SELECT * FROM world_ground_items WHERE {floorClause} AND {tileAoiFloat}");
-            queries.Add($"SELECT * FROM enemy_loot_bags WHERE {floorClause} AND {tileAoiFloat}");
+            queries.Add($"SELECT * FROM world_ground_items WHERE {floorClause} AND {posAoiInt}");
+            queries.Add($"SELECT * FROM enemy_loot_bags WHERE {floorClause} AND {posAoiInt}");
             queries.Add($"SELECT * FROM player_corpses WHERE {floorClause} AND {posAoi}");
             queries.Add($"SELECT * FROM blueberry_bush_states WHERE {floorClause} AND {tileAoi}");
         }

@@ -32,9 +32,9 @@ public partial class SpacetimeClient : Node
 	[Export] public string DatabaseName = "your-database-name";
 	[Export] public bool AutoConnect = true;
 	[Export] public bool allow_saved_session_auto_resume = true;
-	private int _aoiRegionSizeTiles = 64;
-	private float _aoiHalfPx = 64 * 32;
-	private float _aoiCellSizePx = 64 * 32 * 0.5f;
+	private int _aoiRegionSizeTiles = AOI_DEFAULT_REGION_SIZE_TILES;
+	private float _aoiHalfPx = AOI_DEFAULT_REGION_SIZE_TILES * AOI_TILE_SIZE_PX;
+	private float _aoiCellSizePx = AOI_DEFAULT_REGION_SIZE_TILES * AOI_TILE_SIZE_PX * 0.5f;
 
 	private int _loginBootstrapLastEnemyCount = -1;
 	private string _lastAoiCellKey = "";

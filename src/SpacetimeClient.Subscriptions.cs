@@ -167,8 +167,8 @@ public partial class SpacetimeClient : Node
 			return;
 		}
 
-		string excludedPresenceKey = _buildPresenceKey(_getActiveAuthAccount(), _getActiveAuthCharacterName());
-		string[] subscriptionQueries = _buildSpatialAoiQueries(floor, posX, posY, excludedPresenceKey);
+		string presenceKey = _buildPresenceKey(_getActiveAuthAccount(), _getActiveAuthCharacterName());
+		string[] subscriptionQueries = _buildSpatialAoiQueries(floor, posX, posY, presenceKey);
 		TraceLoginBootstrap(
 			"aoi_refresh",
 			$"cell={cellKey} floor={floor} pos=({_formatSqlFloat(posX)},{_formatSqlFloat(posY)}) half_px={_formatSqlFloat(_aoiHalfPx)} region_tiles={_aoiRegionSizeTiles} floors={_formatVisibleFloorsLabel(floor)} queries={subscriptionQueries.Length}"
@@ -362,8 +362,7 @@ public partial class SpacetimeClient : Node
 			else
 			{
 				_hasAuthenticatedAccountSession = false;
-				string failMsg = string.IsNullOrWhiteSpace(loginMsg) ? "Invalid credentials." : loginMsg;
-				EmitSignal(SignalName.LoginResult, false, failMsg);
+				EmitSignal(SignalName.LoginResult, false, string.IsNullOrWhiteSpace(loginMsg) ? "Invalid credentials." : loginMsg);
 			}
 			_clearPendingAuth();
 		};
@@ -397,8 +396,8 @@ public partial class SpacetimeClient : Node
 				_handleAuthSessionInvalidated(
 					string.IsNullOrWhiteSpace(loginMsg) ? "Session expired. Please log in again." : loginMsg,
 					accountName);
-				string failMsg = string.IsNullOrWhiteSpace(loginMsg) ? "Session expired. Please log in again." : loginMsg;
-				EmitSignal(SignalName.LoginResult, false, failMsg);
+				EmitSignal(SignalName.LoginResult, false,
+					string.IsNullOrWhiteSpace(loginMsg) ? "Session expired. Please log in again." : loginMsg);
 			}
 		};
 
@@ -443,7 +442,7 @@ public partial class SpacetimeClient : Node
 			_emitCharacterStateReplicatedIfSuccess(ctx, accountName, characterName);
 		};
 
-		_conn.Reducers.OnTurnInCharacterQuest += (ctx, accountName, characterName, _npcName, _questId) =>
+		_conn.Reducers.OnTurnInCharacterQuest += (ctx, accountName, characterName, _npcName, questId) =>
 		{
 			if (!IsReducerSuccess(ctx, out _))
 			{
@@ -451,7 +450,7 @@ public partial class SpacetimeClient : Node
 			}
 			string committedAccount = _normalizeIdentityValue(accountName ?? "");
 			string committedCharacter = _normalizeIdentityValue(characterName ?? "");
-			string committedQuestId = (_questId ?? "").Trim();
+			string committedQuestId = (questId ?? "").Trim();
 			if (!string.IsNullOrWhiteSpace(committedAccount)
 				&& !string.IsNullOrWhiteSpace(committedCharacter)
 				&& !string.IsNullOrWhiteSpace(committedQuestId))

@@ -802,13 +802,13 @@ public partial class SpacetimeClient : Node
 		_ensureCharactersCachePrimed();
 		foreach (var charData in _charactersByKey.Values)
 		{
-			var row = _normalizeIdentityValue(_dictString(charData, "account_name"));
-			if (!string.Equals(row, account, System.StringComparison.OrdinalIgnoreCase))
+			var rowAccount = _normalizeIdentityValue(_dictString(charData, "account_name"));
+			if (!string.Equals(rowAccount, account, System.StringComparison.OrdinalIgnoreCase))
 			{
 				continue;
 			}
 			var name = _normalizeIdentityValue(_dictString(charData, "name"));
-			var key = row.Trim().ToLowerInvariant() + "|" + name.Trim().ToLowerInvariant();
+			var key = rowAccount.Trim().ToLowerInvariant() + "|" + name.Trim().ToLowerInvariant();
 			if (!dedupe.Add(key))
 			{
 				continue;
@@ -817,19 +817,19 @@ public partial class SpacetimeClient : Node
 		}
 		foreach (var localChar in _localCharacterCache)
 		{
-			var row = _normalizeIdentityValue(_dictString(localChar, "account_name"));
-			if (!string.Equals(row, account, System.StringComparison.OrdinalIgnoreCase))
+			var rowAccount = _normalizeIdentityValue(_dictString(localChar, "account_name"));
+			if (!string.Equals(rowAccount, account, System.StringComparison.OrdinalIgnoreCase))
 			{
 				continue;
 			}
 			var name = _normalizeIdentityValue(_dictString(localChar, "name"));
-			var key = row.ToLowerInvariant() + "|" + name.ToLowerInvariant();
+			var key = rowAccount.ToLowerInvariant() + "|" + name.ToLowerInvariant();
 			if (!dedupe.Add(key))
 			{
 				continue;
 			}
 			var dict = localChar.Duplicate(false);
-			dict["account_name"] = row;
+			dict["account_name"] = rowAccount;
 			dict["name"] = name;
 			result.Add(dict);
 		}
@@ -1112,8 +1112,7 @@ public partial class SpacetimeClient : Node
 	{
 		try
 		{
-			var absolutePath = _globalizeUserPath(LEGACY_TOKEN_PATH);
-			System.IO.File.WriteAllText(absolutePath, (token ?? "").Trim());
+			System.IO.File.WriteAllText(_globalizeUserPath(LEGACY_TOKEN_PATH), (token ?? "").Trim());
 		}
 		catch
 		{
@@ -1145,8 +1144,7 @@ public partial class SpacetimeClient : Node
 	{
 		try
 		{
-			var absolutePath = _globalizeUserPath(ACCOUNT_PATH);
-			System.IO.File.WriteAllText(absolutePath, (accountName ?? "").Trim());
+			System.IO.File.WriteAllText(_globalizeUserPath(ACCOUNT_PATH), (accountName ?? "").Trim());
 		}
 		catch
 		{
