@@ -2,7 +2,6 @@
 // the BSATN binary encoding that the generated bindings in src/ call. Little-endian integers and
 // floats, bool as one byte, string as a u32 byte count followed by UTF-8. Written from its callers.
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Text;
 

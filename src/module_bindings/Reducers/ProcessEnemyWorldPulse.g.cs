@@ -113,7 +113,7 @@ namespace SpacetimeDB.Types
         {
             unchecked
             {
-                var hashCode = (int)0;
+                var hashCode = 0;
 				
                 hashCode ^= ((Pulse == (object)null) ? 0 : Pulse.GetHashCode());
 				

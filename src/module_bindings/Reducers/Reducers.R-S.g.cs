@@ -9,13 +9,13 @@ namespace SpacetimeDB.Types
 
     public abstract partial class Reducer
     {
-        public sealed partial class RegisterCharacterQuestTalk : Reducer, SpacetimeDB.Internal.IReducerArgs
+        public sealed partial class RegisterCharacterQuestTalk : Reducer, IReducerArgs
         {
         }
 
         [SpacetimeDB.Type]
         [DataContract]
-        public sealed partial class RemoveEnemyLootBag : Reducer, SpacetimeDB.Internal.IReducerArgs
+        public sealed partial class RemoveEnemyLootBag : Reducer, IReducerArgs
         {
             [DataMember(Name = "account_name")]
             public string AccountName;
@@ -41,12 +41,12 @@ namespace SpacetimeDB.Types
                 this.CharacterName = "";
             }
 
-            string SpacetimeDB.Internal.IReducerArgs.ReducerName => "remove_enemy_loot_bag";
+            string IReducerArgs.ReducerName => "remove_enemy_loot_bag";
         }
 
         [SpacetimeDB.Type]
         [DataContract]
-        public sealed partial class RequestPasswordReset : Reducer, SpacetimeDB.Internal.IReducerArgs
+        public sealed partial class RequestPasswordReset : Reducer, IReducerArgs
         {
             [DataMember(Name = "email")]
             public string Email;
@@ -72,12 +72,12 @@ namespace SpacetimeDB.Types
                 this.TokenHash = "";
             }
 
-            string SpacetimeDB.Internal.IReducerArgs.ReducerName => "request_password_reset";
+            string IReducerArgs.ReducerName => "request_password_reset";
         }
 
         [SpacetimeDB.Type]
         [DataContract]
-        public sealed partial class RespawnCharacter : Reducer, SpacetimeDB.Internal.IReducerArgs
+        public sealed partial class RespawnCharacter : Reducer, IReducerArgs
         {
             [DataMember(Name = "account_name")]
             public string AccountName;
@@ -99,12 +99,12 @@ namespace SpacetimeDB.Types
                 this.CharacterName = "";
             }
 
-            string SpacetimeDB.Internal.IReducerArgs.ReducerName => "respawn_character";
+            string IReducerArgs.ReducerName => "respawn_character";
         }
 
         [SpacetimeDB.Type]
         [DataContract]
-        public sealed partial class SaveCharacterState : Reducer, SpacetimeDB.Internal.IReducerArgs
+        public sealed partial class SaveCharacterState : Reducer, IReducerArgs
         {
             [DataMember(Name = "account_name")]
             public string AccountName;
@@ -245,7 +245,7 @@ namespace SpacetimeDB.Types
                 this.FacingDir = "";
             }
 
-            string SpacetimeDB.Internal.IReducerArgs.ReducerName => "save_character_state";
+            string IReducerArgs.ReducerName => "save_character_state";
         }
     }
 }

@@ -104,7 +104,7 @@ namespace SpacetimeDB.Types
         {
             unchecked
             {
-                var hashCode = (int)0;
+                var hashCode = 0;
 				
                 hashCode ^= ((AccountName == null) ? 0 : AccountName.GetHashCode());
 				

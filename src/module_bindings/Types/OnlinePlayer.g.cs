@@ -232,7 +232,7 @@ namespace SpacetimeDB.Types
             public OnlinePlayer Read(System.IO.BinaryReader reader)
             {
                 var result = new OnlinePlayer();
-                ((SpacetimeDB.BSATN.IStructuralReadWrite)result).ReadFields(reader);
+                result.ReadFields(reader);
                 return result;
             }
 

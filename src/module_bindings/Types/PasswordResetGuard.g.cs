@@ -109,7 +109,7 @@ namespace SpacetimeDB.Types
             public PasswordResetGuard Read(System.IO.BinaryReader reader)
             {
                 var result = new PasswordResetGuard();
-                ((SpacetimeDB.BSATN.IStructuralReadWrite)result).ReadFields(reader);
+                result.ReadFields(reader);
                 return result;
             }
 

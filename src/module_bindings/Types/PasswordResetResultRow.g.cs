@@ -127,7 +127,7 @@ namespace SpacetimeDB.Types
             public PasswordResetResultRow Read(System.IO.BinaryReader reader)
             {
                 var result = new PasswordResetResultRow();
-                ((SpacetimeDB.BSATN.IStructuralReadWrite)result).ReadFields(reader);
+                result.ReadFields(reader);
                 return result;
             }
 

@@ -110,7 +110,7 @@ namespace SpacetimeDB.Types
             public PasswordResetToken Read(System.IO.BinaryReader reader)
             {
                 var result = new PasswordResetToken();
-                ((SpacetimeDB.BSATN.IStructuralReadWrite)result).ReadFields(reader);
+                result.ReadFields(reader);
                 return result;
             }
 

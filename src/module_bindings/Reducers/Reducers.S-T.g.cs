@@ -7,7 +7,7 @@ namespace SpacetimeDB.Types
 {
     public abstract partial class Reducer
     {
-        [TypeAttribute]
+        [SpacetimeDB.Type]
         [DataContract]
         public sealed partial class SetPlayerCombatTarget : Reducer, IReducerArgs, IStructuralReadWrite, System.IEquatable<SetPlayerCombatTarget>
         {
@@ -119,7 +119,7 @@ namespace SpacetimeDB.Types
             }
         }
 
-        [TypeAttribute]
+        [SpacetimeDB.Type]
         [DataContract]
         public sealed partial class TickEnemyState : Reducer, IReducerArgs, IStructuralReadWrite, System.IEquatable<TickEnemyState>
         {
@@ -212,7 +212,7 @@ namespace SpacetimeDB.Types
             }
         }
 
-        [TypeAttribute]
+        [SpacetimeDB.Type]
         [DataContract]
         public sealed partial class SendLocalChat : Reducer, IReducerArgs, IStructuralReadWrite, System.IEquatable<SendLocalChat>
         {
@@ -346,7 +346,7 @@ namespace SpacetimeDB.Types
             }
         }
 
-        [TypeAttribute]
+        [SpacetimeDB.Type]
         [DataContract]
         public sealed partial class SetCharacterRespawnPoint : Reducer, IReducerArgs, IStructuralReadWrite, System.IEquatable<SetCharacterRespawnPoint>
         {
@@ -458,7 +458,7 @@ namespace SpacetimeDB.Types
             }
         }
 
-        [TypeAttribute]
+        [SpacetimeDB.Type]
         [DataContract]
         public sealed partial class SetOnlinePresenceCombatVfxPreferences : Reducer, IReducerArgs, IStructuralReadWrite, System.IEquatable<SetOnlinePresenceCombatVfxPreferences>
         {
