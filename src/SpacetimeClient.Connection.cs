@@ -604,6 +604,7 @@ public partial class SpacetimeClient : Node
 			_conn = null;
 			_connected = false;
 			_connectionToken = "";
+			_pingProbeInFlight = false;
 			_releaseLocalAuthAccountClaim(_claimedLocalAuthAccount);
 			_hasAuthenticatedAccountSession = false;
 			_lastLoginAccount = "";

@@ -97,7 +97,7 @@ public partial class SpacetimeClient : Node
         catch (Exception ex)
         {
             _pendingDeleteInFlight = false;
-            EmitSignal(SignalName.CharacterDeleted, false, $"Delete request failed: {ex.Message}", characterName);
+            EmitSignal(SignalName.CharacterDeleted, false, $"Delete request failed: {(ex.InnerException ?? ex).Message}", characterName);
         }
     }
 

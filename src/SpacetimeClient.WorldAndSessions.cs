@@ -583,7 +583,7 @@ public partial class SpacetimeClient : Node
 		}
 		catch (Exception ex)
 		{
-			TraceCombat("attack_invoke_send_failed", $"enemy_key={enemyKey} err={ex.Message}");
+			TraceCombat("attack_invoke_send_failed", $"enemy_key={enemyKey} err={(ex.InnerException ?? ex).Message}");
 			return false;
 		}
 	}
@@ -628,7 +628,7 @@ public partial class SpacetimeClient : Node
 		}
 		catch (Exception ex)
 		{
-			TraceCombat("engage_invoke_send_failed", $"enemy_key={enemyKey} err={ex.Message}");
+			TraceCombat("engage_invoke_send_failed", $"enemy_key={enemyKey} err={(ex.InnerException ?? ex).Message}");
 			return false;
 		}
 	}
@@ -669,7 +669,7 @@ public partial class SpacetimeClient : Node
 		}
 		catch (Exception ex)
 		{
-			TraceCombat("engage_clear_invoke_send_failed", $"err={ex.Message}");
+			TraceCombat("engage_clear_invoke_send_failed", $"err={(ex.InnerException ?? ex).Message}");
 			return false;
 		}
 	}

@@ -106,6 +106,10 @@ public class WorldTests
 		Assert.Equal(-1, host.Client.GetPingMs());
 		host.Client.SetPingMonitoringEnabled(true);
 		host.Client.SendPingProbe();
+		// The connection is replaced while that probe is in flight: the next probe still goes out.
+		host.Client.ConnectToServer(world.Server.Url, world.Server.DatabaseName);
+		Assert.True(host.RunUntil(host.Client.IsConnected));
+		host.Client.SendPingProbe();
 		Assert.True(host.RunUntil(() => host.Client.GetPingMs() >= 0));
 	}
 
